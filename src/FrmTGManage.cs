@@ -207,9 +207,9 @@ namespace ZTCAssistant
                 };
                 kwTags.Add(kwTag);
             }
-            // Both "ungrouped" and "all keywords" carry TagValue "-1", so selecting either of them
-            // requests the same tag id.
-            kwTags.Add(new KwTag() { TagText = string.Format("未分组({0})",tags.NoGroupKwCount), TagValue = "-1" });
+            // "Ungrouped" carries TagValue "0", the server's id for keywords in no group; "all
+            // keywords" carries "-1".
+            kwTags.Add(new KwTag() { TagText = string.Format("未分组({0})",tags.NoGroupKwCount), TagValue = "0" });
             // Inserted at index 0, so cmbCompete_SelectedIndexChanged can skip row 0 as the "all
             // keywords" row.
             kwTags.Insert(0, new KwTag() { TagText = string.Format("所有关键词({0})", tags.AllKwCount), TagValue = "-1" });
@@ -289,7 +289,7 @@ namespace ZTCAssistant
             int t = 0;
             // The first request plus up to three retries are made, waiting 3 seconds between them.
             // If all fail, the keywords keep no estimated rank and the table is still shown.
-            while (rankData.ReturnData == null)
+            while (rankData == null || rankData.ReturnData == null)
             {
                 rankJson = IEHandleUtils.GetHtml(rankUrl, getKeywordRankJson);
                 rankData = JsonConvert.DeserializeObject<EstimateRankData>(rankJson);
@@ -300,7 +300,7 @@ namespace ZTCAssistant
                 }
                 Thread.Sleep(3000);
             }
-            if (rankData.ReturnData != null)
+            if (rankData != null && rankData.ReturnData != null)
             {
                 // ReturnData.Id and ReturnData.Rank are parallel arrays, so the same index pairs
                 // an id with its rank. Each id is matched to a keyword by value, not by position.
@@ -1083,12 +1083,13 @@ namespace ZTCAssistant
         private void CompeteRank()
         {
             // Outside the allowed time, this waits 10 seconds and calls itself again. When that
-            // nested call returns, execution continues into the bidding round below.
+            // nested call returns, this call ends too.
             if (!CanCompete())
             {
                 CreateNotActionLabel();
                 Thread.Sleep(10000);
                 CompeteRank();
+                return;
             }
             string topFivePriceUrl = string.Format("http://www2.alibaba.com/asyGetTopFivePrice.do?_t={0}&cmd=getTop5Price&ctoken={1}",
                new Random().Next(), DataCache.Instance.CsrfToken);
@@ -1196,8 +1197,8 @@ namespace ZTCAssistant
             KwCompeteDataHelper.SaveData();
             successKeywords.Clear();
             CreateWaitLabel();
-            // The pause between rounds is a fixed 300000 ms, which is 5 minutes.
-            Thread.Sleep(300000);
+            // The pause between rounds is CompetePreference.WaitTime minutes.
+            Thread.Sleep(PriceHelper.CompetePreference.WaitTime * 60000);
             competeCount += 1;
             // After every tenth completed round, the data is saved once more on top of the save at
             // the end of each round.
@@ -1298,8 +1299,8 @@ namespace ZTCAssistant
                 }
                 int top = pnInfo.Top;
                 Label lbl = new Label();
-                // The text is built from CompetePreference.WaitTime minutes. The actual pause is
-                // set separately in CompeteRank.
+                // The text is built from CompetePreference.WaitTime minutes, the pause CompeteRank
+                // makes.
                 lbl.Text = DateTime.Now.ToLongTimeString() + ":" + PriceHelper.CompetePreference.WaitTime * 60 + "秒后执行下一轮竞价!";
                 lbl.Top = top + infoTop;
                 lbl.AutoSize = false;
@@ -1592,12 +1593,11 @@ namespace ZTCAssistant
                 Task task = new Task(()=>
                     {
                         KeywordsHelper.ImportKwIntoGroup(tagId, rank, lblImportInfo, progressBar1);
+                        // The close button is enabled again once the import has ended.
+                        btnHidePnInfo2.Enabled = true;
                     }
                 );
                 task.Start();
-                // This runs right after the task starts, so the close button is enabled again
-                // while the import may still be running.
-                btnHidePnInfo2.Enabled = true;
             }
             else
             {

@@ -77,10 +77,9 @@ namespace ZTCAssistant.Entities
         /// <returns></returns>
         public string GetJsonString()
         {
-            // Built by hand: values are not escaped, so a keyword containing a quote or backslash
-            // produces invalid JSON. DelayShow formats as "False"/"True", not JSON's lowercase
-            // false/true.
-            string js = "{"+string.Format("\"click\":\"{0}\",\"cost\":\"{1}\",\"count\":{2},\"cpc\":\"{3}\",\"date\":\"{4}\",\"delayShow\":{5},\"exposure\":\"{6}\",\"isExact\":\"{7}\",\"kw\":\"{8}\",\"page\":{9},\"qsStar\":\"{10}\",\"recStrategy\":{11},\"recType\":\"{12}\",\"sort\":\"{13}\",\"sortKey\":\"{14}\",\"status\":\"{15}\",\"tagId\":\"{16}\",\"time\":{17}",Click,Cost,Count,Cpc,Date,DelayShow,Exposure,IsExact,KW,Page,QsStar,RecStrategy,RecType,Sort,SortKey,Status,TagId,Time)+"}";
+            // Built by hand: the keyword is escaped for a JSON string and DelayShow is written as
+            // JSON's lowercase false/true.
+            string js = "{"+string.Format("\"click\":\"{0}\",\"cost\":\"{1}\",\"count\":{2},\"cpc\":\"{3}\",\"date\":\"{4}\",\"delayShow\":{5},\"exposure\":\"{6}\",\"isExact\":\"{7}\",\"kw\":\"{8}\",\"page\":{9},\"qsStar\":\"{10}\",\"recStrategy\":{11},\"recType\":\"{12}\",\"sort\":\"{13}\",\"sortKey\":\"{14}\",\"status\":\"{15}\",\"tagId\":\"{16}\",\"time\":{17}",Click,Cost,Count,Cpc,Date,DelayShow.ToString().ToLower(),Exposure,IsExact,System.Web.HttpUtility.JavaScriptStringEncode(KW),Page,QsStar,RecStrategy,RecType,Sort,SortKey,Status,TagId,Time)+"}";
             return js;
         }
     }
