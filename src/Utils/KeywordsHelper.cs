@@ -1,4 +1,3 @@
-using HttpHelper;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
