@@ -86,7 +86,7 @@ namespace ZTCAssistant
                     btnTry.Visible = false;
             }
             // With this disabled, worker tasks can touch controls directly, for example
-            // frmLoading.Hide and pnInfo3.Visible inside tasks.
+            // pnInfo3.Visible inside tasks.
             Control.CheckForIllegalCrossThreadCalls = false;
             cmbCompete.SelectedIndex = 0;
             pnInfo2.Visible = false;
@@ -127,11 +127,12 @@ namespace ZTCAssistant
         {
             frmLoading.Show();
             // GetKeywordTable runs off the UI thread. DisplayKeywords and ShowPagedButtons marshal
-            // back to the UI thread themselves.
+            // back to the UI thread themselves, and so does the hiding of the loading window: a
+            // top-level window hidden from another thread never finishes hiding under Mono.
             Task task = new Task((r) =>
             {
                 GetKeywordTable();
-                frmLoading.Hide();
+                frmLoading.Invoke(new Action(frmLoading.Hide));
             },random.Next());
             task.Start();
         }
@@ -144,7 +145,12 @@ namespace ZTCAssistant
             // Bidding data is saved before the application exits, so the rule assignments survive
             // a restart.
             KwCompeteDataHelper.SaveData();
-            Application.Exit();
+            // Application.Exit closes the forms again, raising this event with ApplicationExitCall;
+            // exiting once more from there recurses without end under Mono.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
 
         private void btnRefreshTag_Click(object sender, EventArgs e)

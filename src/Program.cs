@@ -18,7 +18,15 @@ namespace ZTCAssistant
             DataCache.Instance.CsrfToken = args.Length > 1 ? args[1] : "";
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FrmTGManage());
+            try
+            {
+                Application.Run(new FrmTGManage());
+            }
+            catch (ObjectDisposedException)
+            {
+                // The main window exits while it loads when the account is not the main account;
+                // under Mono it is then disposed before Run can show it.
+            }
         }
     }
 }
