@@ -726,7 +726,8 @@ namespace ZTCAssistant
                     if (SinglePriceHelper.CompeteRank != -2)
                     {
                         //关键词设置价格发送请求成功
-                        dgvAdKeywords.Rows[e.RowIndex].Cells["colMyPrice"].Value = SinglePriceHelper.MyPrice.ToString();
+                        // The cell is bound to the float MyPrice: Mono does not convert a string.
+                        dgvAdKeywords.Rows[e.RowIndex].Cells["colMyPrice"].Value = SinglePriceHelper.MyPrice;
                         dgvAdKeywords.Rows[e.RowIndex].Cells["colEstiRank"].Value = GetRank(SinglePriceHelper.CompeteRank.ToString());
                     }
                 }
