@@ -29,12 +29,10 @@ namespace ZTCAssistant.Tests
             process = Process.Start(new ProcessStartInfo("python3", $"-u server.py \"{account ?? "account.json"}\" 0")
             { WorkingDirectory = StubsDir, UseShellExecute = false, RedirectStandardOutput = true });
             string first = process.StandardOutput.ReadLine();
-            Port = int.Parse(first.Substring(first.LastIndexOf(':') + 1));
+            int port = int.Parse(first.Substring(first.LastIndexOf(':') + 1));
             new Thread(() => process.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
-            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", Port);
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
         }
-
-        public int Port { get; }
 
         static string FindStubs()
         {
@@ -176,11 +174,6 @@ namespace ZTCAssistant.Tests
         protected static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
-        protected static void SetField(object o, string name, object value)
-        {
-            o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
         }
 
         protected static object Call(object o, string method, params object[] args)
