@@ -21,7 +21,7 @@ namespace ZTCAssistant.Utils
         /// <summary>
         /// 指定竞价选项
         /// </summary>
-        public static CompetePreference CompetePreference = new CompetePreference() { WaitTime = 5 };
+        public static CompetePreference CompetePreference = DefaultPreference();
 
         /// <summary>
         /// 智能竞价选项
@@ -31,6 +31,14 @@ namespace ZTCAssistant.Utils
         private static Dictionary<string, string> DefaultTimeSetting()
         {
             return new Dictionary<string, string>() { { "TimeType", "fulltime" }, { "Zone", "中国" }, { "Setting", "" } };
+        }
+
+        /// <summary>
+        /// 没有保存过时：每轮竞价间隔5分钟
+        /// </summary>
+        private static CompetePreference DefaultPreference()
+        {
+            return new CompetePreference() { WaitTime = 5 };
         }
 
         public static void LoadTimeSetting()
@@ -45,7 +53,7 @@ namespace ZTCAssistant.Utils
 
         public static void LoadPreference()
         {
-            CompetePreference = KwCompeteDataHelper.ReadFile<CompetePreference>(PreferenceFile) ?? new CompetePreference() { WaitTime = 5 };
+            CompetePreference = KwCompeteDataHelper.ReadFile<CompetePreference>(PreferenceFile) ?? DefaultPreference();
         }
 
         public static void SavePreference()
