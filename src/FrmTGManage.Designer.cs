@@ -693,6 +693,7 @@ namespace ZTCAssistant
             this.dgvAdKeywords.Size = new System.Drawing.Size(1103, 404);
             this.dgvAdKeywords.TabIndex = 2;
             this.dgvAdKeywords.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAdKeywords_CellClick);
+            this.dgvAdKeywords.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvAdKeywords_ColumnHeaderMouseClick);
             this.dgvAdKeywords.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvAdKeywords_CellFormatting);
             // 
             // Column1

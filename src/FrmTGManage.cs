@@ -607,6 +607,16 @@ namespace ZTCAssistant
 
         }
 
+        private void dgvAdKeywords_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // Mono raises no CellClick for a header click, only this event; .NET raises both, so
+            // the header is handed on to the sort branch of CellClick under Mono alone.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                dgvAdKeywords_CellClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, -1));
+            }
+        }
+
         private void dgvAdKeywords_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             //点击关键词仅表示排序

@@ -48,17 +48,23 @@ namespace ZTCAssistant.Tests
         public void J6_HeaderClickSortsOnTheServerAndToggles()
         {
             var form = Start();
-            CellClick(form, "dgvAdKeywords_CellClick", 6, -1);
+            HeaderClick(form, 6);
             WaitForTable(form);
             var search = Rows(form).Select(r => r.Search).ToList();
             Assert.Equal(search.OrderBy(v => v), search);
             Assert.Equal("搜索热度↑", Grid(form).Columns[6].HeaderText);
             Assert.Equal("关键词", Grid(form).Columns[2].HeaderText);
-            CellClick(form, "dgvAdKeywords_CellClick", 6, -1);
+            HeaderClick(form, 6);
             WaitForTable(form);
             search = Rows(form).Select(r => r.Search).ToList();
             Assert.Equal(search.OrderByDescending(v => v), search);
             Assert.Equal("搜索热度↓", Grid(form).Columns[6].HeaderText);
+        }
+
+        /// <summary>Clicks a column header of the keyword table as the grid raises it under Mono.</summary>
+        static void HeaderClick(FrmTGManage form, int column)
+        {
+            Call(Grid(form), "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(column, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
         }
 
         [Fact]
