@@ -426,8 +426,8 @@ namespace ZTCAssistant
         #region DataGridView 操作
 
         /// <summary>
-        /// Builds the pager. On page 1 it always shows buttons 1 to 6, with no "next" button,
-        /// whatever totalPage is. For example, page 9 of 20 shows: 上页, 1, ..., 5 6 7 8, 9, 10 11 12
+        /// Builds the pager. On page 1 it shows buttons 1 to 6, none past totalPage, with no "next"
+        /// button. For example, page 9 of 20 shows: 上页, 1, ..., 5 6 7 8, 9, 10 11 12
         /// 13, ..., 20, 下页.
         /// </summary>
         private void ShowPagedButtons(int currentPage, int totalPage)
@@ -449,7 +449,7 @@ namespace ZTCAssistant
                 if (currentPage == 1)
                 {
                     //生成1-6个按钮
-                    for (int i = 1; i <= 6; i++)
+                    for (int i = 1; i <= 6 && i <= totalPage; i++)
                     {
                         CreatePagedButton(i.ToString(), left, currentPage == i);
                         left += btnWidth;

@@ -35,6 +35,7 @@ namespace ZTCAssistant {
             this.lblHelp1 = new System.Windows.Forms.Label();
             this.lblHelp2 = new System.Windows.Forms.Label();
             this.lblHelp3 = new System.Windows.Forms.Label();
+            this.lblClose = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // lblWK7
@@ -364,12 +365,26 @@ namespace ZTCAssistant {
             this.lblHelp3.TabIndex = 30;
             this.lblHelp3.Text = "帮助1";
             // 
+            // lblClose
+            // 
+            this.lblClose.AutoSize = true;
+            this.lblClose.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblClose.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblClose.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.lblClose.Location = new System.Drawing.Point(812, 9);
+            this.lblClose.Name = "lblClose";
+            this.lblClose.Size = new System.Drawing.Size(29, 12);
+            this.lblClose.TabIndex = 31;
+            this.lblClose.Text = "关闭";
+            this.lblClose.Click += new System.EventHandler(this.lblClose_Click);
+            // 
             // FrmTimeSetting
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Snow;
             this.ClientSize = new System.Drawing.Size(851, 556);
+            this.Controls.Add(this.lblClose);
             this.Controls.Add(this.lblHelp3);
             this.Controls.Add(this.lblHelp2);
             this.Controls.Add(this.lblHelp1);
@@ -432,5 +447,6 @@ namespace ZTCAssistant {
         private System.Windows.Forms.Label lblHelp1;
         private System.Windows.Forms.Label lblHelp2;
         private System.Windows.Forms.Label lblHelp3;
+        private System.Windows.Forms.Label lblClose;
     }
 }

@@ -301,15 +301,14 @@ namespace ZTCAssistant {
                     lbl.Tag = 1;
                     //是按住shift的情况
                     if (IsShitKeyDown && dayX != -1) {
-                        // The range only fills when the earlier click is above and to the left of
-                        // this one: the loops run from the last (dayY, dayX) up to this (y, x), so
-                        // a click above or to the left of the last one fills nothing beyond
-                        // itself. Every row between the two days gets the same column span, so it
-                        // is a rectangle, not a run through the week.
+                        // The loops run from the smaller to the larger day and slot of the last
+                        // (dayY, dayX) and this (y, x), whichever was clicked first. Every row
+                        // between the two days gets the same column span, so it is a rectangle,
+                        // not a run through the week.
                         int x = int.Parse(lbl.Name.Split('-')[1]);
                         int y = int.Parse(lbl.Name.Split('-')[0]);
-                        for (int i = dayY; i <= y; i++) {
-                            for (int j = dayX; j <= x; j++) {
+                        for (int i = Math.Min(dayY, y); i <= Math.Max(dayY, y); i++) {
+                            for (int j = Math.Min(dayX, x); j <= Math.Max(dayX, x); j++) {
                                 DayLabels[i, j].BackColor = Color.OrangeRed;
                                 // The string "1" is stored here while single clicks store the int
                                 // 1; both pass the ToString() checks used on click and on save.

@@ -133,6 +133,10 @@ namespace ZTCAssistant.Tests
                 Call(f, "FrmTimeSetting_KeyDown", f, new KeyEventArgs(Keys.ShiftKey));
                 Call(f, "dayLable_MouseClick", cells[1, 3], left);
                 Call(f, "FrmTimeSetting_KeyUp", f, new KeyEventArgs(Keys.ShiftKey));
+                Call(f, "dayLable_MouseClick", cells[4, 10], left);
+                Call(f, "FrmTimeSetting_KeyDown", f, new KeyEventArgs(Keys.ShiftKey));
+                Call(f, "dayLable_MouseClick", cells[3, 8], left);
+                Call(f, "FrmTimeSetting_KeyUp", f, new KeyEventArgs(Keys.ShiftKey));
                 Call(f, "SevenWKLabel_Click", Field<Label>(f, "lblWK3"), EventArgs.Empty);
                 Call(f, "FourTimeLabel_Click", Field<Label>(f, "label3"), EventArgs.Empty);
                 Field<RadioButton>(f, "rbtnUseSetting").Checked = true;
@@ -141,7 +145,8 @@ namespace ZTCAssistant.Tests
                 f.Close();
             });
             Click(form, "btnTimeSetting_Click", "btnTimeSetting");
-            var slots = new[] { "0-1", "0-2", "0-3", "1-1", "1-2", "1-3" }.Concat(Enumerable.Range(12, 12).Select(i => "2-" + i));
+            var slots = new[] { "0-1", "0-2", "0-3", "1-1", "1-2", "1-3" }.Concat(Enumerable.Range(12, 12).Select(i => "2-" + i))
+                .Concat(new[] { "3-8", "3-9", "3-10", "4-8", "4-9", "4-10" });
             string expected = string.Join(",", slots.Select(s => "[" + s + "]"));
             PriceHelper.TimeSetting = null;
             string[] reloaded = null;

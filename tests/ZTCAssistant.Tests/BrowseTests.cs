@@ -26,7 +26,9 @@ namespace ZTCAssistant.Tests
         public void J5_PagerButtonsAndGoClampTheAndRejectNonIntegers()
         {
             var form = Start();
-            var two = Field<SplitContainer>(form, "splitContainer3").Panel2.Controls.Cast<Control>().First(c => "page".Equals(c.Tag) && c.Text == "2");
+            var pager = Field<SplitContainer>(form, "splitContainer3").Panel2.Controls.Cast<Control>().Where(c => "page".Equals(c.Tag));
+            Assert.Equal(new[] { "1", "2" }, pager.Select(c => c.Text).OrderBy(t => t));
+            var two = pager.First(c => c.Text == "2");
             Call(form, "btn_Click", two, System.EventArgs.Empty);
             WaitForTable(form);
             Assert.Equal(10, Rows(form).Count);
