@@ -1034,7 +1034,12 @@ namespace ZTCAssistant
             // Start is disabled while the thread runs. CanCompete enables or disables Stop
             // depending on whether the current time slot allows bidding.
             ButtonHelper.DisableButton(btnStart);
+            // Each thread gets a fresh token source, so a thread that an earlier Stop cancelled
+            // stays cancelled while this one runs.
+            cts = new CancellationTokenSource();
             competeThread = new Thread(new ThreadStart(CompeteRank));
+            // A background thread ends with the program when the window is closed.
+            competeThread.IsBackground = true;
             competeThread.Start();
         }
 
@@ -1048,7 +1053,8 @@ namespace ZTCAssistant
         {
             ButtonHelper.EnableStartButton(btnStart);
             ButtonHelper.DisableButton(btnStop);
-            // Only signals the token. The thread sees it before processing its next keyword.
+            // Only signals the token. The thread sees it before processing its next keyword, and
+            // its waits end at once.
             cts.Cancel();
             
         }
@@ -1099,133 +1105,131 @@ namespace ZTCAssistant
 
         private void CompeteRank()
         {
-            // Outside the allowed time, this waits 10 seconds and calls itself again. When that
-            // nested call returns, this call ends too.
-            if (!CanCompete())
+            // The token of this thread's Start. Each pass of the loop is one round, or one wait
+            // outside the allowed time, until Stop cancels the token.
+            CancellationToken token = cts.Token;
+            while (!token.IsCancellationRequested)
             {
-                CreateNotActionLabel();
-                Thread.Sleep(10000);
-                CompeteRank();
-                return;
-            }
-            string topFivePriceUrl = string.Format("http://www2.alibaba.com/asyGetTopFivePrice.do?_t={0}&cmd=getTop5Price&ctoken={1}",
-               new Random().Next(), DataCache.Instance.CsrfToken);
-            string setKwPriceUrl = string.Format("http://www2.alibaba.com/asyBatchUpdateWordsPrice.do?_t={0}&cmd=comingOut&ctoken={1}",
-               new Random().Next(), DataCache.Instance.CsrfToken);
-            string kid = string.Empty;
-            string postJson = string.Empty;
-            string topFiveJson = string.Empty;
-            TopPrice topPrice = null;
-            string setkwPricePost = string.Empty;
-            string setKwPriceJson = string.Empty;
-            //出价返回结果无法解析的关键词集合，本轮结束后移出竞价列表
-            List<KeywordCompete> successKeywords = new List<KeywordCompete>();
-            string comPrice;
-            foreach (KeywordCompete rankKw in KwCompeteDataHelper.CompeteKeywords)
-            {
-                // Cancellation is only checked between keywords, so a request already in flight
-                // finishes first. A fresh token source is created so that a later Start is not
-                // cancelled immediately, and the data is saved before the thread ends.
-                if (cts.IsCancellationRequested)
+                // Outside the allowed time, this waits 10 seconds and checks again.
+                if (!CanCompete())
                 {
-                    cts = new CancellationTokenSource();
-                    KwCompeteDataHelper.SaveData();
-                    return;
+                    CreateNotActionLabel();
+                    token.WaitHandle.WaitOne(10000);
+                    continue;
                 }
-                CreateInfoLabel(rankKw.Keyword);
-                kid = rankKw.Id;
-                postJson = "json={\"id\":\"" + kid + "\"}";
-                postJson += "&_csrf_token_=" + DataCache.Instance.CsrfToken;
-                topFiveJson = IEHandleUtils.GetHtml(topFivePriceUrl, postJson);
-
-                topPrice = JsonConvert.DeserializeObject<TopPrice>(topFiveJson);
-                comPrice = string.Empty;
-                if (topPrice != null && topPrice.Top5Price != null)
+                string topFivePriceUrl = string.Format("http://www2.alibaba.com/asyGetTopFivePrice.do?_t={0}&cmd=getTop5Price&ctoken={1}",
+                   new Random().Next(), DataCache.Instance.CsrfToken);
+                string setKwPriceUrl = string.Format("http://www2.alibaba.com/asyBatchUpdateWordsPrice.do?_t={0}&cmd=comingOut&ctoken={1}",
+                   new Random().Next(), DataCache.Instance.CsrfToken);
+                string kid = string.Empty;
+                string postJson = string.Empty;
+                string topFiveJson = string.Empty;
+                TopPrice topPrice = null;
+                string setkwPricePost = string.Empty;
+                string setKwPriceJson = string.Empty;
+                //出价返回结果无法解析的关键词集合，本轮结束后移出竞价列表
+                List<KeywordCompete> successKeywords = new List<KeywordCompete>();
+                string comPrice;
+                foreach (KeywordCompete rankKw in KwCompeteDataHelper.CompeteKeywords)
                 {
-                    // If the top-five price list is missing, or GetCompetePrice returns nothing,
-                    // the bid falls back to the keyword's base price. The +0.1 step below is still
-                    // applied in that case.
-                    comPrice = PriceHelper.GetCompetePrice(topPrice.Top5Price, rankKw);
-                    if (string.IsNullOrEmpty(comPrice))
+                    // Cancellation is checked between keywords, so a request already in flight
+                    // finishes first. The data is saved before the thread ends.
+                    if (token.IsCancellationRequested)
                     {
-                        comPrice = rankKw.BasePrice.ToString();
+                        KwCompeteDataHelper.SaveData();
+                        return;
                     }
-                }
-                else
-                {
-                    comPrice = rankKw.BasePrice.ToString();
-                }
-                // Bids 0.1 above the chosen price and rounds to one decimal, for example "1.23"
-                // becomes 1.33 and then 1.3. Math.Round on a decimal uses banker's rounding by
-                // default, so a value ending exactly in 5 goes to the even digit.
-                comPrice = (Math.Round((decimal)(float.Parse(comPrice) + 0.1F), 1)).ToString();
-                // Keeps at most two digits after the decimal point. The check assumes comPrice
-                // contains a '.'. If there is none, IndexOf returns -1 and the length test
-                // compares the whole string length.
-                if ((comPrice.Length - comPrice.IndexOf('.')) >= 3)
-                {
-                    comPrice = comPrice.Substring(0, comPrice.IndexOf('.') + 3);
-                }
+                    CreateInfoLabel(rankKw.Keyword);
+                    kid = rankKw.Id;
+                    postJson = "json={\"id\":\"" + kid + "\"}";
+                    postJson += "&_csrf_token_=" + DataCache.Instance.CsrfToken;
+                    topFiveJson = IEHandleUtils.GetHtml(topFivePriceUrl, postJson);
 
-                setkwPricePost = "json={" + string.Format(setKeywordsPriceJson, rankKw.BasePrice, rankKw.Id, comPrice) + "}";
-                setkwPricePost += "&_csrf_token_=" + DataCache.Instance.CsrfToken;
-                setKwPriceJson = IEHandleUtils.GetHtml(setKwPriceUrl, setkwPricePost);
-
-                SetKwPriceReturnInfo returnInfo = JsonConvert.DeserializeObject<SetKwPriceReturnInfo>(setKwPriceJson);
-                // A response that cannot be deserialized puts the keyword into this list, and the
-                // keyword is removed from CompeteKeywords after the loop. It is not removed during
-                // the loop because the collection is being enumerated.
-                if (returnInfo == null)
-                {
-                    successKeywords.Add(rankKw);
-                }
-                else
-                {
-                    if (returnInfo.Status)
+                    topPrice = JsonConvert.DeserializeObject<TopPrice>(topFiveJson);
+                    comPrice = string.Empty;
+                    if (topPrice != null && topPrice.Top5Price != null)
                     {
-                        // On a successful status, only the first returned price is displayed.
-                        CreateSuccessLabel(rankKw.Keyword, returnInfo.ReturnData.Price[0].ToString());
-                        rankKw.SuccessCount += 1;
+                        // If the top-five price list is missing, or GetCompetePrice returns nothing,
+                        // the bid falls back to the keyword's base price. The +0.1 step below is still
+                        // applied in that case.
+                        comPrice = PriceHelper.GetCompetePrice(topPrice.Top5Price, rankKw);
+                        if (string.IsNullOrEmpty(comPrice))
+                        {
+                            comPrice = rankKw.BasePrice.ToString();
+                        }
                     }
                     else
                     {
-                        if (returnInfo.ReturnData != null)
+                        comPrice = rankKw.BasePrice.ToString();
+                    }
+                    // Bids 0.1 above the chosen price and rounds to one decimal, for example "1.23"
+                    // becomes 1.33 and then 1.3. Math.Round on a decimal uses banker's rounding by
+                    // default, so a value ending exactly in 5 goes to the even digit.
+                    comPrice = (Math.Round((decimal)(float.Parse(comPrice) + 0.1F), 1)).ToString();
+                    // Keeps at most two digits after the decimal point. A whole number such as "100"
+                    // has no '.' and is kept as it is.
+                    if (comPrice.IndexOf('.') >= 0 && (comPrice.Length - comPrice.IndexOf('.')) >= 3)
+                    {
+                        comPrice = comPrice.Substring(0, comPrice.IndexOf('.') + 3);
+                    }
+
+                    setkwPricePost = "json={" + string.Format(setKeywordsPriceJson, rankKw.BasePrice, rankKw.Id, comPrice) + "}";
+                    setkwPricePost += "&_csrf_token_=" + DataCache.Instance.CsrfToken;
+                    setKwPriceJson = IEHandleUtils.GetHtml(setKwPriceUrl, setkwPricePost);
+
+                    SetKwPriceReturnInfo returnInfo = JsonConvert.DeserializeObject<SetKwPriceReturnInfo>(setKwPriceJson);
+                    // A response that cannot be deserialized puts the keyword into this list, and the
+                    // keyword is removed from CompeteKeywords after the loop. It is not removed during
+                    // the loop because the collection is being enumerated.
+                    if (returnInfo == null)
+                    {
+                        successKeywords.Add(rankKw);
+                    }
+                    else
+                    {
+                        if (returnInfo.Status)
                         {
-                            logger.Debug("竞价返回的错误消息：" + returnInfo.ErrorMsg
-                                + "排名：" + string.Join(",", returnInfo.ReturnData.Rank)
-                                + "价格：" + string.Join(",", returnInfo.ReturnData.Price));
+                            // On a successful status, only the first returned price is displayed.
+                            CreateSuccessLabel(rankKw.Keyword, returnInfo.ReturnData.Price[0].ToString());
+                            rankKw.SuccessCount += 1;
                         }
                         else
                         {
-                            logger.Debug("关键词:\"" + rankKw.Keyword + "\"竞价:" + comPrice + "元失败!");
+                            if (returnInfo.ReturnData != null)
+                            {
+                                logger.Debug("竞价返回的错误消息：" + returnInfo.ErrorMsg
+                                    + "排名：" + string.Join(",", returnInfo.ReturnData.Rank)
+                                    + "价格：" + string.Join(",", returnInfo.ReturnData.Price));
+                            }
+                            else
+                            {
+                                logger.Debug("关键词:\"" + rankKw.Keyword + "\"竞价:" + comPrice + "元失败!");
+                            }
                         }
+                        // The per-keyword pause only happens after a response that could be parsed.
+                        // Unparseable responses move straight on to the next keyword.
+                        Thread.Sleep(PriceHelper.CompetePreference.Interval);
                     }
-                    // The per-keyword pause only happens after a response that could be parsed.
-                    // Unparseable responses move straight on to the next keyword.
-                    Thread.Sleep(PriceHelper.CompetePreference.Interval);
+                }
+                // The keywords are removed only now, after the foreach over CompeteKeywords has
+                // finished. Removing them inside the foreach would invalidate the enumerator.
+                for (int i = 0; i < successKeywords.Count; i++)
+                {
+                    KwCompeteDataHelper.CompeteKeywords.Remove(successKeywords[i]);
+                }
+                KwCompeteDataHelper.SaveData();
+                successKeywords.Clear();
+                CreateWaitLabel();
+                // The pause between rounds is CompetePreference.WaitTime minutes, cut short by Stop.
+                token.WaitHandle.WaitOne(PriceHelper.CompetePreference.WaitTime * 60000);
+                competeCount += 1;
+                // After every tenth completed round, the data is saved once more on top of the save at
+                // the end of each round.
+                if (competeCount % 10 == 0)
+                {
+                    KwCompeteDataHelper.SaveData();
                 }
             }
-            // The keywords are removed only now, after the foreach over CompeteKeywords has
-            // finished. Removing them inside the foreach would invalidate the enumerator.
-            for (int i = 0; i < successKeywords.Count; i++)
-            {
-                KwCompeteDataHelper.CompeteKeywords.Remove(successKeywords[i]);
-            }
-            KwCompeteDataHelper.SaveData();
-            successKeywords.Clear();
-            CreateWaitLabel();
-            // The pause between rounds is CompetePreference.WaitTime minutes.
-            Thread.Sleep(PriceHelper.CompetePreference.WaitTime * 60000);
-            competeCount += 1;
-            // After every tenth completed round, the data is saved once more on top of the save at
-            // the end of each round.
-            if (competeCount % 10 == 0)
-            {
-                KwCompeteDataHelper.SaveData();
-            }
-            // Each round starts the next one by recursion, so the thread only stops through the
-            // cancellation check above.
-            CompeteRank();
         }
 
         private void CreateInfoLabel(string keyword)

@@ -37,19 +37,25 @@ namespace ZTCAssistant.Tests
             Call(form, "StartCompete");
             Assert.Equal(new[] { "购买后才能使用该功能\n企业QQ:000000000", "您还没有选择竞价的关键字！" }, Dialogs.Messages);
 
-            PriceHelper.CompetePreference = new CompetePreference { Interval = 0, WaitTime = 0 };
+            PriceHelper.CompetePreference = new CompetePreference { Interval = 0, WaitTime = 1 };
             var row = Rows(form)[0];
             var kw = Rule(row, 2);
             string second = TopFive(row.Id).Top5Price[1];
             Call(form, "StartCompete");
             Assert.False(Field<Button>(form, "btnStart").Enabled);
-            WaitFor(() => kw.SuccessCount >= 1);
+            Assert.True(Field<Thread>(form, "competeThread").IsBackground);
+            WaitFor(() => Log(form).Any(l => l.EndsWith(":60秒后执行下一轮竞价!")));
+            Assert.Equal(1, kw.SuccessCount);
+            // Stop during the wait between rounds ends the thread; a new Start bids at once.
             Click(form, "btnStop_Click");
-            Assert.True(Field<Thread>(form, "competeThread").Join(10000));
+            Assert.True(Field<Thread>(form, "competeThread").Join(5000));
+            Call(form, "StartCompete");
+            WaitFor(() => kw.SuccessCount == 2);
+            Click(form, "btnStop_Click");
+            Assert.True(Field<Thread>(form, "competeThread").Join(5000));
             string bid = ((float)Math.Round((decimal)(float.Parse(second) + 0.1F), 1)).ToString();
             Assert.Contains(Log(form), l => l.EndsWith(row.Keyword + ",出价:" + bid));
             Assert.Contains(Log(form), l => l.EndsWith(row.Keyword + ",正在查询价格..."));
-            Assert.Contains(Log(form), l => l.EndsWith(":0秒后执行下一轮竞价!"));
             Assert.True(Field<Button>(form, "btnStart").Enabled);
             Assert.Contains(JsonConvert.DeserializeObject<KeywordCompete[]>(System.IO.File.ReadAllText(
                 System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CompeteKeywords.json"))), k => k.Id == row.Id && k.SuccessCount >= 1);
