@@ -199,6 +199,7 @@ namespace ZTCAssistant
                     FrmError frm = new FrmError();
                     
                     frm.ShowDialog();
+                    frm.Dispose();
                     return;
                 }
             }
@@ -262,6 +263,7 @@ namespace ZTCAssistant
                     FrmError frm = new FrmError();
                     
                     frm.ShowDialog();
+                    frm.Dispose();
                     return;
                 }
             }
@@ -426,9 +428,9 @@ namespace ZTCAssistant
         #region DataGridView 操作
 
         /// <summary>
-        /// Builds the pager. On page 1 it shows buttons 1 to 6, none past totalPage, with no "next"
-        /// button. For example, page 9 of 20 shows: 上页, 1, ..., 5 6 7 8, 9, 10 11 12
-        /// 13, ..., 20, 下页.
+        /// Builds the pager. On page 1 it shows buttons 1 to 6, none past totalPage; with more
+        /// pages an ellipsis, the last page and "next" follow. For example, page 9 of 20 shows:
+        /// 上页, 1, ..., 5 6 7 8, 9, 10 11 12 13, ..., 20, 下页.
         /// </summary>
         private void ShowPagedButtons(int currentPage, int totalPage)
         {
@@ -453,6 +455,14 @@ namespace ZTCAssistant
                     {
                         CreatePagedButton(i.ToString(), left, currentPage == i);
                         left += btnWidth;
+                    }
+                    if (totalPage > 6)
+                    {
+                        CreateEllipsisLabel(left);
+                        left += lblWidth;
+                        CreatePagedButton(totalPage.ToString(), left, false);
+                        left += btnWidth;
+                        CreatePagedButton("下页", left, false);
                     }
                 }
                 else if (currentPage < 7)
@@ -768,6 +778,7 @@ namespace ZTCAssistant
                     // example, a score of 3 starts the source rectangle at x = 22.
                     int destX = (5 - Convert.ToInt32(e.Value)) * 11;
                     g.DrawImage(img, new Rectangle(0, 0, 56, 14), new Rectangle(destX, 0, 56, 14), GraphicsUnit.Pixel);
+                    img.Dispose();
                     e.Value = bitmap;
                     break;
                 case "search":
@@ -813,6 +824,7 @@ namespace ZTCAssistant
                     // A state of "1" draws a green dot. Any other value draws gray.
                     if (e.Value.ToString()=="1" )
                     {
+                        brush.Dispose();
                         brush = new SolidBrush(Color.FromArgb(51,153,51));
                     }
                     g.FillEllipse(brush,new Rectangle(0,0,8,8));
@@ -827,6 +839,10 @@ namespace ZTCAssistant
                     }
                     break;
             }
+            // The bitmap stays as the cell's value; what drew it is released.
+            g?.Dispose();
+            pen?.Dispose();
+            brush?.Dispose();
         }
         #endregion
 

@@ -54,7 +54,8 @@ namespace ZTCAssistant.Utils
                 result = JsonConvert.DeserializeObject<KeywordsInfo>(htmlStr, settings);
                 // A failed parse is retried up to three times, 2 seconds apart; after the fourth
                 // failure an error dialog is shown and the import stops, keeping the pages already
-                // saved.
+                // saved. Each page gets its own retries.
+                tryCount = 1;
                 while (result == null)
                 {
                     System.Threading.Thread.Sleep(2000);
@@ -65,6 +66,7 @@ namespace ZTCAssistant.Utils
                     {
                         FrmError f = new FrmError();
                         f.ShowDialog();
+                        f.Dispose();
                         return;
                     }
                 }
